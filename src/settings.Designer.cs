@@ -1817,6 +1817,7 @@ namespace RobocopyGW {
                 this.columnRH.DefaultValue = false;
                 this.columnRHTXT1.DefaultValue = "0000";
                 this.columnRHTXT2.DefaultValue = "2359";
+                this.columnETA.DefaultValue = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
